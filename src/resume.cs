@@ -23,8 +23,9 @@ public class resume : MonoBehaviour
 	}
 
 	public void nextlevel() {
-		// Time scale is global and carries into the loaded level, so restore it before loading.
+		// Time scale and audio pause are global and carry into the loaded level, so restore them before loading.
 		Time.timeScale = 1f;
+		AudioListener.pause = false;
 		if (Heyzap.HZIncentivizedAd.IsAvailable ()) {
 			Heyzap.HZIncentivizedAd.Show ();
 		}
